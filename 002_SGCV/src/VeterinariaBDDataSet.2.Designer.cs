@@ -1,9 +1,508 @@
 namespace SGCV {
     public partial class VeterinariaBDDataSet : global::System.Data.DataSet {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class InternacaoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnidAtividade;
+            
+            private global::System.Data.DataColumn columndata;
+            
+            private global::System.Data.DataColumn columnhora;
+            
+            private global::System.Data.DataColumn columnvalor;
+            
+            private global::System.Data.DataColumn columnobservacoes;
+            
+            private global::System.Data.DataColumn columnidMedicacao;
+            
+            private global::System.Data.DataColumn columnidAnimal;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InternacaoDataTable() {
+                this.TableName = "Internacao";
+                this.columnidAtividade = base.Columns.Add("idAtividade", typeof(int));
+                this.columndata = base.Columns.Add("data", typeof(global::System.DateTime));
+                this.columnhora = base.Columns.Add("hora", typeof(string));
+                this.columnvalor = base.Columns.Add("valor", typeof(int));
+                this.columnobservacoes = base.Columns.Add("observacoes", typeof(string));
+                this.columnidMedicacao = base.Columns.Add("idMedicacao", typeof(int));
+                this.columnidAnimal = base.Columns.Add("idAnimal", typeof(int));
+                this.PrimaryKey = new global::System.Data.DataColumn[] {
+                            this.columnidAtividade};
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idAtividadeColumn {
+                get {
+                    return this.columnidAtividade;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dataColumn {
+                get {
+                    return this.columndata;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn horaColumn {
+                get {
+                    return this.columnhora;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn valorColumn {
+                get {
+                    return this.columnvalor;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn observacoesColumn {
+                get {
+                    return this.columnobservacoes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idMedicacaoColumn {
+                get {
+                    return this.columnidMedicacao;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idAnimalColumn {
+                get {
+                    return this.columnidAnimal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InternacaoRow this[int index] {
+                get {
+                    return ((InternacaoRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddInternacaoRow(InternacaoRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InternacaoRow NewInternacaoRow() {
+                return ((InternacaoRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new InternacaoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(InternacaoRow);
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class MedicacaoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnidMedicacao;
+            
+            private global::System.Data.DataColumn columnhorario1;
+            
+            private global::System.Data.DataColumn columnhorario2;
+            
+            private global::System.Data.DataColumn columnhorario3;
+            
+            private global::System.Data.DataColumn columnhorario4;
+            
+            private global::System.Data.DataColumn columnhorario5;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MedicacaoDataTable() {
+                this.TableName = "Medicacao";
+                this.columnidMedicacao = base.Columns.Add("idMedicacao", typeof(int));
+                this.columnhorario1 = base.Columns.Add("horario1", typeof(string));
+                this.columnhorario2 = base.Columns.Add("horario2", typeof(string));
+                this.columnhorario3 = base.Columns.Add("horario3", typeof(string));
+                this.columnhorario4 = base.Columns.Add("horario4", typeof(string));
+                this.columnhorario5 = base.Columns.Add("horario5", typeof(string));
+                this.PrimaryKey = new global::System.Data.DataColumn[] {
+                            this.columnidMedicacao};
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idMedicacaoColumn {
+                get {
+                    return this.columnidMedicacao;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn horario1Column {
+                get {
+                    return this.columnhorario1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn horario2Column {
+                get {
+                    return this.columnhorario2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn horario3Column {
+                get {
+                    return this.columnhorario3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn horario4Column {
+                get {
+                    return this.columnhorario4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn horario5Column {
+                get {
+                    return this.columnhorario5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MedicacaoRow this[int index] {
+                get {
+                    return ((MedicacaoRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddMedicacaoRow(MedicacaoRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MedicacaoRow NewMedicacaoRow() {
+                return ((MedicacaoRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new MedicacaoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(MedicacaoRow);
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ProprietarioDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnidPessoa;
+            
+            private global::System.Data.DataColumn columnnome;
+            
+            private global::System.Data.DataColumn columntelefonePrincipal;
+            
+            private global::System.Data.DataColumn columntelefoneSecundario;
+            
+            private global::System.Data.DataColumn columncep;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProprietarioDataTable() {
+                this.TableName = "Proprietario";
+                this.columnidPessoa = base.Columns.Add("idPessoa", typeof(int));
+                this.columnnome = base.Columns.Add("nome", typeof(string));
+                this.columntelefonePrincipal = base.Columns.Add("telefonePrincipal", typeof(string));
+                this.columntelefoneSecundario = base.Columns.Add("telefoneSecundario", typeof(string));
+                this.columncep = base.Columns.Add("cep", typeof(string));
+                this.PrimaryKey = new global::System.Data.DataColumn[] {
+                            this.columnidPessoa};
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idPessoaColumn {
+                get {
+                    return this.columnidPessoa;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nomeColumn {
+                get {
+                    return this.columnnome;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn telefonePrincipalColumn {
+                get {
+                    return this.columntelefonePrincipal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn telefoneSecundarioColumn {
+                get {
+                    return this.columntelefoneSecundario;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn cepColumn {
+                get {
+                    return this.columncep;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProprietarioRow this[int index] {
+                get {
+                    return ((ProprietarioRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddProprietarioRow(ProprietarioRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProprietarioRow NewProprietarioRow() {
+                return ((ProprietarioRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ProprietarioRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ProprietarioRow);
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class TosaBanhDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnidAtividade;
+            
+            private global::System.Data.DataColumn columndata;
+            
+            private global::System.Data.DataColumn columnhora;
+            
+            private global::System.Data.DataColumn columnvalor;
+            
+            private global::System.Data.DataColumn columnservico;
+            
+            private global::System.Data.DataColumn columnidAnimal;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TosaBanhDataTable() {
+                this.TableName = "TosaBanh";
+                this.columnidAtividade = base.Columns.Add("idAtividade", typeof(int));
+                this.columndata = base.Columns.Add("data", typeof(global::System.DateTime));
+                this.columnhora = base.Columns.Add("hora", typeof(string));
+                this.columnvalor = base.Columns.Add("valor", typeof(int));
+                this.columnservico = base.Columns.Add("servico", typeof(string));
+                this.columnidAnimal = base.Columns.Add("idAnimal", typeof(int));
+                this.PrimaryKey = new global::System.Data.DataColumn[] {
+                            this.columnidAtividade};
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idAtividadeColumn {
+                get {
+                    return this.columnidAtividade;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dataColumn {
+                get {
+                    return this.columndata;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn horaColumn {
+                get {
+                    return this.columnhora;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn valorColumn {
+                get {
+                    return this.columnvalor;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn servicoColumn {
+                get {
+                    return this.columnservico;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idAnimalColumn {
+                get {
+                    return this.columnidAnimal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TosaBanhRow this[int index] {
+                get {
+                    return ((TosaBanhRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddTosaBanhRow(TosaBanhRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TosaBanhRow NewTosaBanhRow() {
+                return ((TosaBanhRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TosaBanhRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TosaBanhRow);
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class VacinacaoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnidAtividade;
+            
+            private global::System.Data.DataColumn columndata;
+            
+            private global::System.Data.DataColumn columnhora;
+            
+            private global::System.Data.DataColumn columnvacina;
+            
+            private global::System.Data.DataColumn columnobservacoes;
+            
+            private global::System.Data.DataColumn columndataRetorno;
+            
+            private global::System.Data.DataColumn columnidAnimal;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public VacinacaoDataTable() {
+                this.TableName = "Vacinacao";
+                this.columnidAtividade = base.Columns.Add("idAtividade", typeof(int));
+                this.columndata = base.Columns.Add("data", typeof(string));
+                this.columnhora = base.Columns.Add("hora", typeof(string));
+                this.columnvacina = base.Columns.Add("vacina", typeof(string));
+                this.columnobservacoes = base.Columns.Add("observacoes", typeof(string));
+                this.columndataRetorno = base.Columns.Add("dataRetorno", typeof(global::System.DateTime));
+                this.columnidAnimal = base.Columns.Add("idAnimal", typeof(int));
+                this.PrimaryKey = new global::System.Data.DataColumn[] {
+                            this.columnidAtividade};
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idAtividadeColumn {
+                get {
+                    return this.columnidAtividade;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dataColumn {
+                get {
+                    return this.columndata;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn horaColumn {
+                get {
+                    return this.columnhora;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn vacinaColumn {
+                get {
+                    return this.columnvacina;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn observacoesColumn {
+                get {
+                    return this.columnobservacoes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dataRetornoColumn {
+                get {
+                    return this.columndataRetorno;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idAnimalColumn {
+                get {
+                    return this.columnidAnimal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public VacinacaoRow this[int index] {
+                get {
+                    return ((VacinacaoRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddVacinacaoRow(VacinacaoRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public VacinacaoRow NewVacinacaoRow() {
+                return ((VacinacaoRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new VacinacaoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(VacinacaoRow);
+            }
+        }
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class FuncionarioRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -967,6 +1466,9 @@ namespace SGCV {
             }
         }
 
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void AnimalRowChangeEventHandler(object sender, AnimalRowChangeEvent e);
+        
         /// <summary>
         ///Row event argument class
         ///</summary>
@@ -981,6 +1483,20 @@ namespace SGCV {
             public AnimalRowChangeEvent(AnimalRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AnimalRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

@@ -8,8 +8,801 @@ namespace SGCV {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class VeterinariaBDDataSet : global::System.Data.DataSet {
+        
+        private AnimalDataTable tableAnimal;
+        
+        private CirurgiaDataTable tableCirurgia;
+        
+        private ConsultaDataTable tableConsulta;
+        
+        private EnderecoDataTable tableEndereco;
+        
+        private FuncionarioDataTable tableFuncionario;
+        
+        private InternacaoDataTable tableInternacao;
+        
+        private MedicacaoDataTable tableMedicacao;
+        
+        private ProprietarioDataTable tableProprietario;
+        
+        private TosaBanhDataTable tableTosaBanh;
+        
+        private VacinacaoDataTable tableVacinacao;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public VeterinariaBDDataSet() {
+            this.DataSetName = "VeterinariaBDDataSet";
+            this.tableAnimal = new AnimalDataTable();
+            base.Tables.Add(this.tableAnimal);
+            this.tableCirurgia = new CirurgiaDataTable();
+            base.Tables.Add(this.tableCirurgia);
+            this.tableConsulta = new ConsultaDataTable();
+            base.Tables.Add(this.tableConsulta);
+            this.tableEndereco = new EnderecoDataTable();
+            base.Tables.Add(this.tableEndereco);
+            this.tableFuncionario = new FuncionarioDataTable();
+            base.Tables.Add(this.tableFuncionario);
+            this.tableInternacao = new InternacaoDataTable();
+            base.Tables.Add(this.tableInternacao);
+            this.tableMedicacao = new MedicacaoDataTable();
+            base.Tables.Add(this.tableMedicacao);
+            this.tableProprietario = new ProprietarioDataTable();
+            base.Tables.Add(this.tableProprietario);
+            this.tableTosaBanh = new TosaBanhDataTable();
+            base.Tables.Add(this.tableTosaBanh);
+            this.tableVacinacao = new VacinacaoDataTable();
+            base.Tables.Add(this.tableVacinacao);
+            this.Relations.Add("possui", this.tableProprietario.idPessoaColumn, this.tableAnimal.idProprietarioColumn);
+            this.Relations.Add("tem", this.tableAnimal.idAnimalColumn, this.tableCirurgia.idAnimalColumn);
+            this.Relations.Add("tem1", this.tableAnimal.idAnimalColumn, this.tableConsulta.idAnimalColumn);
+            this.Relations.Add("tem2", this.tableAnimal.idAnimalColumn, this.tableInternacao.idAnimalColumn);
+            this.Relations.Add("tem3", this.tableAnimal.idAnimalColumn, this.tableTosaBanh.idAnimalColumn);
+            this.Relations.Add("tem4", this.tableAnimal.idAnimalColumn, this.tableVacinacao.idAnimalColumn);
+            this.Relations.Add("temFuncionario", this.tableEndereco.cepColumn, this.tableFuncionario.cepColumn);
+            this.Relations.Add("temProprietario", this.tableEndereco.cepColumn, this.tableProprietario.cepColumn);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public AnimalDataTable Animal {
+            get {
+                return this.tableAnimal;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public CirurgiaDataTable Cirurgia {
+            get {
+                return this.tableCirurgia;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ConsultaDataTable Consulta {
+            get {
+                return this.tableConsulta;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public EnderecoDataTable Endereco {
+            get {
+                return this.tableEndereco;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public FuncionarioDataTable Funcionario {
+            get {
+                return this.tableFuncionario;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public InternacaoDataTable Internacao {
+            get {
+                return this.tableInternacao;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public MedicacaoDataTable Medicacao {
+            get {
+                return this.tableMedicacao;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ProprietarioDataTable Proprietario {
+            get {
+                return this.tableProprietario;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public TosaBanhDataTable TosaBanh {
+            get {
+                return this.tableTosaBanh;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public VacinacaoDataTable Vacinacao {
+            get {
+                return this.tableVacinacao;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return GetDataSetSchema(xs);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            this.ReadXml(reader, global::System.Data.XmlReadMode.IgnoreSchema);
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AnimalDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnidAnimal;
+            
+            private global::System.Data.DataColumn columnnome;
+            
+            private global::System.Data.DataColumn columnpeso;
+            
+            private global::System.Data.DataColumn columndata_de_nascimento;
+            
+            private global::System.Data.DataColumn columnobito;
+            
+            private global::System.Data.DataColumn columnpelagem;
+            
+            private global::System.Data.DataColumn columnporte;
+            
+            private global::System.Data.DataColumn columnraca;
+            
+            private global::System.Data.DataColumn columnespecie;
+            
+            private global::System.Data.DataColumn columnsexo;
+            
+            private global::System.Data.DataColumn columnidProprietario;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AnimalDataTable() {
+                this.TableName = "Animal";
+                this.columnidAnimal = base.Columns.Add("idAnimal", typeof(int));
+                this.columnnome = base.Columns.Add("nome", typeof(string));
+                this.columnpeso = base.Columns.Add("peso", typeof(string));
+                this.columndata_de_nascimento = base.Columns.Add("data de nascimento", typeof(global::System.DateTime));
+                this.columnobito = base.Columns.Add("obito", typeof(string));
+                this.columnpelagem = base.Columns.Add("pelagem", typeof(string));
+                this.columnporte = base.Columns.Add("porte", typeof(string));
+                this.columnraca = base.Columns.Add("raca", typeof(string));
+                this.columnespecie = base.Columns.Add("especie", typeof(string));
+                this.columnsexo = base.Columns.Add("sexo", typeof(string));
+                this.columnidProprietario = base.Columns.Add("idProprietario", typeof(int));
+                this.PrimaryKey = new global::System.Data.DataColumn[] {
+                            this.columnidAnimal};
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idAnimalColumn {
+                get {
+                    return this.columnidAnimal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nomeColumn {
+                get {
+                    return this.columnnome;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pesoColumn {
+                get {
+                    return this.columnpeso;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn data_de_nascimentoColumn {
+                get {
+                    return this.columndata_de_nascimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn obitoColumn {
+                get {
+                    return this.columnobito;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn pelagemColumn {
+                get {
+                    return this.columnpelagem;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn porteColumn {
+                get {
+                    return this.columnporte;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn racaColumn {
+                get {
+                    return this.columnraca;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn especieColumn {
+                get {
+                    return this.columnespecie;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn sexoColumn {
+                get {
+                    return this.columnsexo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idProprietarioColumn {
+                get {
+                    return this.columnidProprietario;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AnimalRow this[int index] {
+                get {
+                    return ((AnimalRow)(this.Rows[index]));
+                }
+            }
+            
+            public event AnimalRowChangeEventHandler AnimalRowChanging;
+            
+            public event AnimalRowChangeEventHandler AnimalRowChanged;
+            
+            public event AnimalRowChangeEventHandler AnimalRowDeleting;
+            
+            public event AnimalRowChangeEventHandler AnimalRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddAnimalRow(AnimalRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AnimalRow NewAnimalRow() {
+                return ((AnimalRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AnimalRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AnimalRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.AnimalRowChanging != null)) {
+                    this.AnimalRowChanging(this, new AnimalRowChangeEvent(((AnimalRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.AnimalRowChanged != null)) {
+                    this.AnimalRowChanged(this, new AnimalRowChangeEvent(((AnimalRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.AnimalRowDeleting != null)) {
+                    this.AnimalRowDeleting(this, new AnimalRowChangeEvent(((AnimalRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.AnimalRowDeleted != null)) {
+                    this.AnimalRowDeleted(this, new AnimalRowChangeEvent(((AnimalRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class CirurgiaDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnidAtividade;
+            
+            private global::System.Data.DataColumn columndata;
+            
+            private global::System.Data.DataColumn columnhora;
+            
+            private global::System.Data.DataColumn columnhistorico;
+            
+            private global::System.Data.DataColumn columnoperacao;
+            
+            private global::System.Data.DataColumn columnvalor;
+            
+            private global::System.Data.DataColumn columnidAnimal;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CirurgiaDataTable() {
+                this.TableName = "Cirurgia";
+                this.columnidAtividade = base.Columns.Add("idAtividade", typeof(int));
+                this.columndata = base.Columns.Add("data", typeof(global::System.DateTime));
+                this.columnhora = base.Columns.Add("hora", typeof(string));
+                this.columnhistorico = base.Columns.Add("historico", typeof(string));
+                this.columnoperacao = base.Columns.Add("operacao", typeof(string));
+                this.columnvalor = base.Columns.Add("valor", typeof(int));
+                this.columnidAnimal = base.Columns.Add("idAnimal", typeof(int));
+                this.PrimaryKey = new global::System.Data.DataColumn[] {
+                            this.columnidAtividade};
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idAtividadeColumn {
+                get {
+                    return this.columnidAtividade;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dataColumn {
+                get {
+                    return this.columndata;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn horaColumn {
+                get {
+                    return this.columnhora;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn historicoColumn {
+                get {
+                    return this.columnhistorico;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn operacaoColumn {
+                get {
+                    return this.columnoperacao;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn valorColumn {
+                get {
+                    return this.columnvalor;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idAnimalColumn {
+                get {
+                    return this.columnidAnimal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CirurgiaRow this[int index] {
+                get {
+                    return ((CirurgiaRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddCirurgiaRow(CirurgiaRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CirurgiaRow NewCirurgiaRow() {
+                return ((CirurgiaRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CirurgiaRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CirurgiaRow);
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ConsultaDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnidAtividade;
+            
+            private global::System.Data.DataColumn columndata;
+            
+            private global::System.Data.DataColumn columnhora;
+            
+            private global::System.Data.DataColumn columnhistorico;
+            
+            private global::System.Data.DataColumn columntratamento;
+            
+            private global::System.Data.DataColumn columnvalor;
+            
+            private global::System.Data.DataColumn columnexame;
+            
+            private global::System.Data.DataColumn columnidAnimal;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ConsultaDataTable() {
+                this.TableName = "Consulta";
+                this.columnidAtividade = base.Columns.Add("idAtividade", typeof(int));
+                this.columndata = base.Columns.Add("data", typeof(global::System.DateTime));
+                this.columnhora = base.Columns.Add("hora", typeof(string));
+                this.columnhistorico = base.Columns.Add("historico", typeof(string));
+                this.columntratamento = base.Columns.Add("tratamento", typeof(string));
+                this.columnvalor = base.Columns.Add("valor", typeof(int));
+                this.columnexame = base.Columns.Add("exame", typeof(string));
+                this.columnidAnimal = base.Columns.Add("idAnimal", typeof(int));
+                this.PrimaryKey = new global::System.Data.DataColumn[] {
+                            this.columnidAtividade};
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idAtividadeColumn {
+                get {
+                    return this.columnidAtividade;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dataColumn {
+                get {
+                    return this.columndata;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn horaColumn {
+                get {
+                    return this.columnhora;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn historicoColumn {
+                get {
+                    return this.columnhistorico;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn tratamentoColumn {
+                get {
+                    return this.columntratamento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn valorColumn {
+                get {
+                    return this.columnvalor;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn exameColumn {
+                get {
+                    return this.columnexame;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idAnimalColumn {
+                get {
+                    return this.columnidAnimal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ConsultaRow this[int index] {
+                get {
+                    return ((ConsultaRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddConsultaRow(ConsultaRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ConsultaRow NewConsultaRow() {
+                return ((ConsultaRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ConsultaRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ConsultaRow);
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class EnderecoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columncep;
+            
+            private global::System.Data.DataColumn columncidade;
+            
+            private global::System.Data.DataColumn columnbairro;
+            
+            private global::System.Data.DataColumn columnnumero;
+            
+            private global::System.Data.DataColumn columnrua;
+            
+            private global::System.Data.DataColumn columncomplemento;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EnderecoDataTable() {
+                this.TableName = "Endereco";
+                this.columncep = base.Columns.Add("cep", typeof(string));
+                this.columncidade = base.Columns.Add("cidade", typeof(string));
+                this.columnbairro = base.Columns.Add("bairro", typeof(string));
+                this.columnnumero = base.Columns.Add("numero", typeof(string));
+                this.columnrua = base.Columns.Add("rua", typeof(string));
+                this.columncomplemento = base.Columns.Add("complemento", typeof(string));
+                this.PrimaryKey = new global::System.Data.DataColumn[] {
+                            this.columncep};
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn cepColumn {
+                get {
+                    return this.columncep;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn cidadeColumn {
+                get {
+                    return this.columncidade;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bairroColumn {
+                get {
+                    return this.columnbairro;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn numeroColumn {
+                get {
+                    return this.columnnumero;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ruaColumn {
+                get {
+                    return this.columnrua;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn complementoColumn {
+                get {
+                    return this.columncomplemento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EnderecoRow this[int index] {
+                get {
+                    return ((EnderecoRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddEnderecoRow(EnderecoRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EnderecoRow NewEnderecoRow() {
+                return ((EnderecoRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new EnderecoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(EnderecoRow);
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class FuncionarioDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnidPessoa;
+            
+            private global::System.Data.DataColumn columnnome;
+            
+            private global::System.Data.DataColumn columntelefonePrincipal;
+            
+            private global::System.Data.DataColumn columntelefoneSecundario;
+            
+            private global::System.Data.DataColumn columnsalario;
+            
+            private global::System.Data.DataColumn columndataNascimento;
+            
+            private global::System.Data.DataColumn columnhorasExtras;
+            
+            private global::System.Data.DataColumn columnfuncao;
+            
+            private global::System.Data.DataColumn columncep;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FuncionarioDataTable() {
+                this.TableName = "Funcionario";
+                this.columnidPessoa = base.Columns.Add("idPessoa", typeof(int));
+                this.columnnome = base.Columns.Add("nome", typeof(string));
+                this.columntelefonePrincipal = base.Columns.Add("telefonePrincipal", typeof(string));
+                this.columntelefoneSecundario = base.Columns.Add("telefoneSecundario", typeof(string));
+                this.columnsalario = base.Columns.Add("salario", typeof(int));
+                this.columndataNascimento = base.Columns.Add("dataNascimento", typeof(global::System.DateTime));
+                this.columnhorasExtras = base.Columns.Add("horasExtras", typeof(string));
+                this.columnfuncao = base.Columns.Add("funcao", typeof(string));
+                this.columncep = base.Columns.Add("cep", typeof(string));
+                this.PrimaryKey = new global::System.Data.DataColumn[] {
+                            this.columnidPessoa};
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idPessoaColumn {
+                get {
+                    return this.columnidPessoa;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nomeColumn {
+                get {
+                    return this.columnnome;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn telefonePrincipalColumn {
+                get {
+                    return this.columntelefonePrincipal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn telefoneSecundarioColumn {
+                get {
+                    return this.columntelefoneSecundario;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn salarioColumn {
+                get {
+                    return this.columnsalario;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dataNascimentoColumn {
+                get {
+                    return this.columndataNascimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn horasExtrasColumn {
+                get {
+                    return this.columnhorasExtras;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn funcaoColumn {
+                get {
+                    return this.columnfuncao;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn cepColumn {
+                get {
+                    return this.columncep;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FuncionarioRow this[int index] {
+                get {
+                    return ((FuncionarioRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddFuncionarioRow(FuncionarioRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FuncionarioRow NewFuncionarioRow() {
+                return ((FuncionarioRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new FuncionarioRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(FuncionarioRow);
+            }
+        }
+        
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class AnimalRow : global::System.Data.DataRow {
+            
+            private AnimalDataTable tableAnimal;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AnimalRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAnimal = ((AnimalDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int idAnimal {
+                get {
+                    return ((int)(this[this.tableAnimal.idAnimalColumn]));
+                }
+                set {
+                    this[this.tableAnimal.idAnimalColumn] = value;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string nome {
                 get {
